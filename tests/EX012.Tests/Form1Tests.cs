@@ -56,6 +56,12 @@ namespace EX012.Tests
             Assert.Equal(Color.FromArgb(192, 255, 192).ToArgb(), form.Label3.BackColor.ToArgb());
         }
 
+        private static void AssertTimeOfDay(Form1 form)
+        {
+            Assert.InRange(DateTime.Parse(form.TextBox2.Text).TimeOfDay - DateTime.Now.TimeOfDay,
+                TimeSpan.FromSeconds(-5), TimeSpan.FromSeconds(1));
+        }
+
         [Fact]
         public void OpensCentredWithItsStartingValues()
         {
@@ -66,8 +72,7 @@ namespace EX012.Tests
             Assert.Equal("計時器與跑馬燈", form.Text);
             Assert.Equal("0", form.TextBox1.Text);
             Assert.Equal("180", form.TextBox3.Text);
-            Assert.InRange(DateTime.Parse(form.TextBox2.Text).TimeOfDay - DateTime.Now.TimeOfDay,
-                TimeSpan.FromSeconds(-5), TimeSpan.FromSeconds(1));
+            AssertTimeOfDay(form);
             AssertWaiting(form);
         }
 
@@ -80,8 +85,7 @@ namespace EX012.Tests
             form.TextBox2.Text = "";
             Tick(form, 3);
             Assert.Equal(new double[] { 1, 2, 3 }, counts);
-            Assert.InRange(DateTime.Parse(form.TextBox2.Text).TimeOfDay - DateTime.Now.TimeOfDay,
-                TimeSpan.FromSeconds(-5), TimeSpan.FromSeconds(1));
+            AssertTimeOfDay(form);
         }
 
         [Fact]
