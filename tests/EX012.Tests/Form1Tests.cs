@@ -155,11 +155,7 @@ namespace EX012.Tests
             double count = Count(form);
             int red = form.Label5.Left, blue = form.Label6.Left, top = form.Top;
             var clock = Stopwatch.StartNew();
-            while (clock.ElapsedMilliseconds < 500)
-            {
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
+            Pump(() => clock.ElapsedMilliseconds >= 500);
             Assert.Equal(count, Count(form));
             Assert.Equal(new[] { red, blue, top }, new[] { form.Label5.Left, form.Label6.Left, form.Top });
             Tick(form, 1);
