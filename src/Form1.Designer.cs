@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
@@ -52,13 +51,10 @@ namespace EX012
         private object ScreenWidth;
         private int A;
 
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
         public Form1()
         {
             Load += Form1_Load;
             FormClosed += Form1_FormClosed;
-            lock (__ENCList)
-                __ENCList.Add(new WeakReference(this));
             ScreenHeight = Screen.PrimaryScreen.Bounds.Height;
             ScreenWidth = Screen.PrimaryScreen.Bounds.Width;
             InitializeComponent();
