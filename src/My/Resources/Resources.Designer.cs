@@ -16,8 +16,7 @@ namespace EX012.My.Resources
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    var temp = new global::System.Resources.ResourceManager("EX012.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("EX012.Resources", typeof(Resources).Assembly);
                 }
 
                 return resourceMan;
