@@ -49,7 +49,7 @@ namespace EX012
         private System.Windows.Forms.Label _Label6;
         private object ScreenHeight;
         private object ScreenWidth;
-        private int A;
+        private int Count;
 
         public Form1()
         {
@@ -496,10 +496,10 @@ namespace EX012
 
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            A = checked(A + 1);
-            TextBox1.Text = Conversion.Str(A);
+            Count = checked(Count + 1);
+            TextBox1.Text = Conversion.Str(Count);
             TextBox2.Text = Conversions.ToString(DateAndTime.TimeOfDay);
-            if (A == Conversion.Val(TextBox3.Text))
+            if (Count == Conversion.Val(TextBox3.Text))
             {
                 Label3.BackColor = Color.Red;
                 Label3.Text = "預約程式啟動";
@@ -530,32 +530,32 @@ namespace EX012
         private void Button3_Click(object sender, EventArgs e)
         {
             TextBox1.Text = "0";
-            A = 0;
+            Count = 0;
             Label3.Text = "等待中....";
             Label3.BackColor = Color.FromArgb(192, 255, 192);
         }
 
         private void Form1_FormClosed(object sender, FormClosedEventArgs e)
         {
-            int A;
-            int B = 1;
-            A = Height;
+            int size;
+            int step = 1;
+            size = Height;
             do
             {
-                A = checked(A - B);
-                Height = A;
+                size = checked(size - step);
+                Height = size;
                 Top = Conversions.ToInteger(Operators.DivideObject(Operators.SubtractObject(ScreenHeight, Height), 2));
             }
-            while (A > 10);
-            A = Width;
+            while (size > 10);
+            size = Width;
             do
             {
-                A = checked(A + B);
-                Width = A;
+                size = checked(size + step);
+                Width = size;
                 Left = Conversions.ToInteger(Operators.DivideObject(Operators.SubtractObject(ScreenWidth, Width), 2));
-                B = checked(B + 1);
+                step = checked(step + 1);
             }
-            while (Operators.ConditionalCompareObjectLess(A, ScreenWidth, false));
+            while (Operators.ConditionalCompareObjectLess(size, ScreenWidth, false));
             ProjectData.EndApp();
         }
 
